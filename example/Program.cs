@@ -47,5 +47,6 @@ byte[] bytes = batch.ToByteArray();
 // Central service: parse the bytes back.
 var received = TagsBatch.Parser.ParseFrom(bytes);
 Console.WriteLine($"{bytes.Length} bytes: {received}");
-Console.WriteLine($"received equals sent: {received.Equals(batch)}");
-return received.Equals(batch) ? 0 : 1;
+var same = received.Equals(batch);
+Console.WriteLine($"received equals sent: {same}");
+return same ? 0 : 1;
